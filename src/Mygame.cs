@@ -328,7 +328,7 @@ namespace Своя_игра
 
 
                     PicImage = new PictureBox();
-                    PicImage.Image = Image.FromFile(QPath + "\\" + QImage.Name);
+                    PicImage.Image = Image.FromStream(File.OpenRead(QPath + "\\" + QImage.Name));
                     PicImage.BackColor = Color.Transparent;
                     PicImage.Location = new Point(512 - PicImage.Width / 2, Theme.Top + Theme.Height + 10);
                     Desk.Controls.Add(PicImage);
@@ -571,7 +571,7 @@ namespace Своя_игра
                     AText.Lab.Location = new Point(512 - AText.Lab.Width / 2, Tour.Top - AText.Lab.Height - 75);
 
                     PicImage = new PictureBox();
-                    PicImage.Image = Image.FromFile(APath + "\\" + AImage.Name);
+                    PicImage.Image = Image.FromStream(File.OpenRead(APath + "\\" + AImage.Name));
                     PicImage.BackColor = Color.Transparent;
                     PicImage.Location = new Point(512 - PicImage.Width / 2, Theme.Top + Theme.Height + 10);
                     Desk.Controls.Add(PicImage);
@@ -704,8 +704,8 @@ namespace Своя_игра
                 Tour.Location = new Point(512 - Tour.Width / 2, 768 - Tour.Height - 5);
                 
                 // The picture file is opened every time the slide is built, and a missing file
-                // throws from Image.FromFile.
-                Pic = InitPicture(Desk, Image.FromFile(Utils.UDefaultDir() + "\\cat.png"), new Size(256, 256));
+                // throws from File.OpenRead.
+                Pic = InitPicture(Desk, Image.FromStream(File.OpenRead(Utils.UDefaultDir() + "\\cat.png")), new Size(256, 256));
                 Pic.Location = new Point(512 - Pic.Width / 2, CatLab.Top + CatLab.Height + 10);
             }
         }

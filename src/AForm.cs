@@ -1,0 +1,45 @@
+using System;
+using System.Windows.Forms;
+
+namespace Своя_игра
+{
+    /// <summary>
+    /// The answer screen. Qform fills Answer, loads it and shows this form with ShowDialog.
+    /// </summary>
+    public partial class AForm : Form
+    {
+        public Qform QF;
+        public MyGame.TAnswer Answer = new MyGame.TAnswer();
+        MediaForm MF;
+
+        public AForm()
+        {
+            InitializeComponent();
+        }
+
+        private void AForm_KeyDown(object sender, KeyEventArgs e)
+        {
+            // As on the question screen, a video replaces the player of the sound.
+            if (e.KeyData == Keys.P)
+            {
+                if (Answer.Audio.Use)
+                {
+                    MF = new MediaForm();
+                    MF.Player.URL = Answer.APath + "\\" + Answer.Audio.Name;
+                    MF.Player.Ctlcontrols.play();
+                }
+                if (Answer.Video.Use)
+                {
+                    MF = new MediaForm();
+                    MF.Show();
+                    MF.Player.URL = Answer.APath + "\\" + Answer.Video.Name;
+                    MF.Player.Ctlcontrols.play();
+                }
+            }
+            if ((e.KeyData == Keys.S || e.KeyData == Keys.E) && MF != null)
+                MF.Player.Ctlcontrols.stop();
+            if (e.KeyData == Keys.E)
+                Close();
+        }
+    }
+}
