@@ -344,11 +344,9 @@ namespace Своя_игра
                     PicImage.Size = Bubu;
                     if (PicImage.Width > 800) PicImage.Width = 800;
                     // The height is capped so the image ends 15 px above the question text. For
-                    // example, with the icon bottom at 120 and QText.Lab.Top at 500, the cap is
-                    // 500 − 120 − 15 = 365. Only a taller image shrinks. The cap is measured from
-                    // the icon bottom, not from the image's own top.
-                    if (Pic != null) PicImage.Size = new Size(PicImage.Width, Math.Min(-(Pic.Top + Pic.Height - QText.Lab.Top + 15), PicImage.Height));
-                    else PicImage.Size = new Size(PicImage.Width, Math.Min(-(Theme.Top + Theme.Height - QText.Lab.Top + 15), PicImage.Height));
+                    // example, with the image top at 145 and QText.Lab.Top at 500, the cap is
+                    // 500 − 15 − 145 = 340. Only a taller image shrinks.
+                    PicImage.Size = new Size(PicImage.Width, Math.Min(QText.Lab.Top - 15 - PicImage.Top, PicImage.Height));
                     PicImage.SizeMode = PictureBoxSizeMode.Zoom;
                     // The box is re-centred after the width cap, since the left edge was computed
                     // from the earlier width.

@@ -26,6 +26,22 @@ namespace Своя_игра.Tests
             }
         }
 
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void TallPictureEnds15PxAboveTheQuestionText(bool WithIcon)
+        {
+            using (ProjectFolder P = new ProjectFolder())
+            {
+                if (WithIcon) P.Q("Audio", "sound.wav\r\n");
+                P.Q("QImage", "pic.png\r\n");
+                P.Picture(Path.Combine(P.QDir, "pic.png"), 300, 900);
+                Qform QF = P.Question();
+
+                Assert.Equal(QF.Question.QText.Lab.Top - 15, ProjectFolder.Picture(QF).Bottom);
+            }
+        }
+
         [Fact]
         public void AnswerShowsAPictureOnlyWhenAsetSaysYes()
         {
