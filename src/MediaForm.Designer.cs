@@ -29,6 +29,7 @@ namespace Своя_игра
             // 
             this.ClientSize = new System.Drawing.Size(640, 480);
             this.Controls.Add(this.Player);
+            this.Enabled = false;
             this.Name = "MediaForm";
             this.Text = "MediaForm";
             this.ResumeLayout(false);
