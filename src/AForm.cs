@@ -11,6 +11,7 @@ namespace Своя_игра
         public Qform QF;
         public MyGame.TAnswer Answer = new MyGame.TAnswer();
         MediaForm MF;
+        MediaForm Sound;
 
         public AForm()
         {
@@ -19,14 +20,14 @@ namespace Своя_игра
 
         private void AForm_KeyDown(object sender, KeyEventArgs e)
         {
-            // As on the question screen, a video replaces the player of the sound.
+            // As on the question screen, the sound and the video each keep a player of their own.
             if (e.KeyData == Keys.P)
             {
                 if (Answer.Audio.Use)
                 {
-                    MF = new MediaForm();
-                    MF.Player.URL = Answer.APath + "\\" + Answer.Audio.Name;
-                    MF.Player.Ctlcontrols.play();
+                    Sound = new MediaForm();
+                    Sound.Player.URL = Answer.APath + "\\" + Answer.Audio.Name;
+                    Sound.Player.Ctlcontrols.play();
                 }
                 if (Answer.Video.Use)
                 {
@@ -38,6 +39,8 @@ namespace Своя_игра
             }
             if ((e.KeyData == Keys.S || e.KeyData == Keys.E) && MF != null)
                 MF.Player.Ctlcontrols.stop();
+            if ((e.KeyData == Keys.S || e.KeyData == Keys.E) && Sound != null)
+                Sound.Player.Ctlcontrols.stop();
             if (e.KeyData == Keys.E)
                 Close();
         }

@@ -32,12 +32,22 @@ namespace Своя_игра
                 AnimTimer.Enabled = false;
 
                 // Stopping media is wrapped so that a failed stop never blocks opening the answer
-                // screen. MF and T stay null until P or W has created them.
+                // screen. MF, Sound and T stay null until P or W has created them.
                 try
                 {
                     if (MF != null)
 
                         MF.Player.Ctlcontrols.stop();
+                }
+                catch
+                {
+
+                }
+                try
+                {
+                    if (Sound != null)
+
+                        Sound.Player.Ctlcontrols.stop();
                 }
                 catch
                 {
@@ -154,10 +164,10 @@ namespace Своя_игра
                 if (Question.Audio.Use)
                 {
 
-                    MF = new MediaForm();
-                    MF.Player.URL = Question.QPath + "\\" + Question.Audio.Name;
+                    Sound = new MediaForm();
+                    Sound.Player.URL = Question.QPath + "\\" + Question.Audio.Name;
 
-                    MF.Player.Ctlcontrols.play();
+                    Sound.Player.Ctlcontrols.play();
 
 
 
@@ -165,8 +175,7 @@ namespace Своя_игра
 
 
                 }
-                // If both audio and video are used, MF is overwritten by the video player. After
-                // that, S and E stop only the video.
+                // The sound and the video each keep a player of their own, so S and E stop both.
                 if (Question.Video.Use)
                 {
 
@@ -188,6 +197,8 @@ namespace Своя_игра
                 if (MF != null)
 
                     MF.Player.Ctlcontrols.stop();
+                if (Sound != null)
+                    Sound.Player.Ctlcontrols.stop();
 
 
 
@@ -236,6 +247,7 @@ namespace Своя_игра
         bool can;
         bool playing;
         MediaForm MF;
+        MediaForm Sound;
         MediaForm T;
         private void AnimTimer_Tick(object sender, EventArgs e)
         {

@@ -90,6 +90,18 @@ namespace Своя_игра.Tests
 
                 string Sound = P.QDir + "\\sound.wav";
                 Assert.Equal("play " + Sound + "\nstop " + Sound + "\n", Out.ToString().Replace("\r", ""));
+
+                // Beside a video the sound keeps a player of its own, so S stops it too.
+                P.Q("Video", "film.avi\r\n");
+                QF = P.Question();
+                Out.GetStringBuilder().Clear();
+                Console.SetOut(Out);
+                QF.Press(Keys.P);
+                QF.Press(Keys.S);
+                Console.SetOut(Was);
+
+                string Film = P.QDir + "\\film.avi";
+                Assert.Equal("play " + Sound + "\nplay " + Film + "\nstop " + Film + "\nstop " + Sound + "\n", Out.ToString().Replace("\r", ""));
             }
         }
 
@@ -109,6 +121,22 @@ namespace Своя_игра.Tests
                 Assert.Equal("DejaVu Serif", Text.Font.Name);
                 Assert.Equal(30, Text.Font.Size);
                 Assert.Equal(Color.FromArgb(-16711936), Text.ForeColor);
+
+                // The answer's sound and video: E stops both.
+                P.Q("AAudio", "sound.wav\r\n");
+                P.Q("AVideo", "film.avi\r\n");
+                AF = ProjectFolder.Closing<AForm>(() => QF.Press(Keys.E));
+                MethodInfo Key = typeof(AForm).GetMethod("AForm_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+                using (StringWriter Out = new StringWriter())
+                {
+                    TextWriter Was = Console.Out;
+                    Console.SetOut(Out);
+                    Key.Invoke(AF, new object[] { null, new KeyEventArgs(Keys.P) });
+                    Key.Invoke(AF, new object[] { null, new KeyEventArgs(Keys.E) });
+                    Console.SetOut(Was);
+                    string Sound = AF.Answer.APath + "\\sound.wav", Film = AF.Answer.APath + "\\film.avi";
+                    Assert.Equal("play " + Sound + "\nplay " + Film + "\nstop " + Film + "\nstop " + Sound + "\n", Out.ToString().Replace("\r", ""));
+                }
             }
         }
 
