@@ -25,13 +25,15 @@ namespace Своя_игра
             {
                 if (Answer.Audio.Use)
                 {
-                    Sound = new MediaForm();
+                    if (Sound == null)
+                        Sound = new MediaForm();
                     Sound.Player.URL = Answer.APath + "\\" + Answer.Audio.Name;
                     Sound.Player.Ctlcontrols.play();
                 }
                 if (Answer.Video.Use)
                 {
-                    MF = new MediaForm();
+                    if (MF == null)
+                        MF = new MediaForm();
                     MF.Show();
                     MF.Player.URL = Answer.APath + "\\" + Answer.Video.Name;
                     MF.Player.Ctlcontrols.play();
@@ -42,7 +44,13 @@ namespace Своя_игра
             if ((e.KeyData == Keys.S || e.KeyData == Keys.E) && Sound != null)
                 Sound.Player.Ctlcontrols.stop();
             if (e.KeyData == Keys.E)
+            {
+                if (MF != null)
+                    MF.Dispose();
+                if (Sound != null)
+                    Sound.Dispose();
                 Close();
+            }
         }
     }
 }

@@ -31,13 +31,15 @@ namespace Своя_игра
             {
                 AnimTimer.Enabled = false;
 
-                // Stopping media is wrapped so that a failed stop never blocks opening the answer
-                // screen. MF, Sound and T stay null until P or W has created them.
+                // Stopping and disposing media is wrapped so that a failure never blocks opening the
+                // answer screen. MF, Sound and T stay null until P or W has created them.
                 try
                 {
                     if (MF != null)
-
+                    {
                         MF.Player.Ctlcontrols.stop();
+                        MF.Dispose();
+                    }
                 }
                 catch
                 {
@@ -46,8 +48,10 @@ namespace Своя_игра
                 try
                 {
                     if (Sound != null)
-
+                    {
                         Sound.Player.Ctlcontrols.stop();
+                        Sound.Dispose();
+                    }
                 }
                 catch
                 {
@@ -56,8 +60,10 @@ namespace Своя_игра
                 try
                 {
                     if (T != null)
-
+                    {
                         T.Player.Ctlcontrols.stop();
+                        T.Dispose();
+                    }
                 }
                 catch
                 {
@@ -139,7 +145,8 @@ namespace Своя_игра
 
                     if (!playing)
                     {
-                        T = new MediaForm();
+                        if (T == null)
+                            T = new MediaForm();
                         T.Player.URL = MG.DefDir + "\\time.wav";
                         T.Player.Ctlcontrols.play();
                         playing = true;
@@ -164,7 +171,8 @@ namespace Своя_игра
                 if (Question.Audio.Use)
                 {
 
-                    Sound = new MediaForm();
+                    if (Sound == null)
+                        Sound = new MediaForm();
                     Sound.Player.URL = Question.QPath + "\\" + Question.Audio.Name;
 
                     Sound.Player.Ctlcontrols.play();
@@ -175,11 +183,13 @@ namespace Своя_игра
 
 
                 }
-                // The sound and the video each keep a player of their own, so S and E stop both.
+                // The sound and the video each keep a player of their own, reused by the next P,
+                // so S and E stop both.
                 if (Question.Video.Use)
                 {
 
-                    MF = new MediaForm();
+                    if (MF == null)
+                        MF = new MediaForm();
                     MF.Show();
                     MF.Player.URL = Question.QPath + "\\" + Question.Video.Name;
 
