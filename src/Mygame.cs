@@ -339,9 +339,9 @@ namespace Своя_игра
                     // AutoSize reads the picture's natural pixel size. Zoom then keeps the aspect
                     // ratio when the box is shrunk.
                     PicImage.SizeMode = PictureBoxSizeMode.AutoSize;
-                    Size Bubu = PicImage.Size;
+                    Size NaturalSize = PicImage.Size;
                     PicImage.SizeMode = PictureBoxSizeMode.Zoom;
-                    PicImage.Size = Bubu;
+                    PicImage.Size = NaturalSize;
                     if (PicImage.Width > 800) PicImage.Width = 800;
                     // The height is capped so the image ends 15 px above the question text. For
                     // example, with the image top at 145 and QText.Lab.Top at 500, the cap is
@@ -576,9 +576,9 @@ namespace Своя_игра
                     if (Pic != null) PicImage.Top += Pic.Height + 20;
 
                     PicImage.SizeMode = PictureBoxSizeMode.AutoSize;
-                    Size Bubu = PicImage.Size;
+                    Size NaturalSize = PicImage.Size;
                     PicImage.SizeMode = PictureBoxSizeMode.Zoom;
-                    PicImage.Size = Bubu;
+                    PicImage.Size = NaturalSize;
                     // Answer images are capped at 750 px wide, and question images at 800.
                     if (PicImage.Width > 750) PicImage.Width = 750;
                     if (Pic != null) PicImage.Size = new Size(PicImage.Width, Math.Min(-(Pic.Top + Pic.Height - AText.Lab.Top + 10), PicImage.Height));
