@@ -27,8 +27,8 @@ namespace Своя_игра
             /// Strip length is far beyond any board size, so the container clips the strip at its
             /// edge.
             /// </summary>
-            private const int SepS1 = 10000;
-            private const int SepS2 = 3;
+            private const int SepLength = 10000;
+            private const int SepThickness = 3;
             public int count;
             public PictureBox[] Separators = new PictureBox[10];
 
@@ -41,7 +41,7 @@ namespace Своя_игра
                 // The offsets nudge the strip off the given point (+5 across, −2 up) so its 3 px
                 // thickness straddles the cell border.
                 Separators[count].Location = new Point(X + 5, Y - 2);
-                Separators[count].Size = new Size(SepS1, 3);
+                Separators[count].Size = new Size(SepLength, SepThickness);
                 Separators[count].BackgroundImage = Своя_игра.Properties.Resources.sep;
                 Separators[count].BackColor = Color.Transparent;
                 sender.Controls.Add(Separators[count]);
@@ -54,7 +54,7 @@ namespace Своя_игра
                 // The vertical strip sits 2 px left of X so its 3 px width is centred on the
                 // column edge.
                 Separators[count].Location = new Point(X - 2, Y + 7);
-                Separators[count].Size = new Size(SepS2, SepS1);
+                Separators[count].Size = new Size(SepThickness, SepLength);
                 Separators[count].BackgroundImage = Своя_игра.Properties.Resources.sep2;
                 Separators[count].BackColor = Color.Transparent;
                 sender.Controls.Add(Separators[count]);
