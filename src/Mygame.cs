@@ -202,7 +202,7 @@ namespace Своя_игра
                 StreamReader sr = new StreamReader(fs, Encoding.Default);
 
                 int N = Utils.UToInt(sr.ReadLine());
-                for (int i = 1; i <= N; i++) Res.Text += sr.ReadLine() + "\r\n"; ;
+                for (int i = 1; i <= N; i++) Res.Text += sr.ReadLine() + "\r\n";
 
                 sr.Close();
                 fs.Close();
@@ -238,8 +238,7 @@ namespace Своя_игра
             /// </summary>
             private QInf InitTextPart(ContainerControl CC, QInf QI)
             {
-                QInf Res = new QInf();
-                Res = QI;
+                QInf Res = QI;
                 Res.Lab = new Label();
                 Res.Lab.Font = new Font(Res.FontName, Res.FontSize);
                 Res.Lab.ForeColor = Utils.UToColor(Res.FontColor);
@@ -608,8 +607,7 @@ namespace Своя_игра
             }
             private AInf InitTextPart(ContainerControl CC, AInf QI)
             {
-                AInf Res = new AInf();
-                Res = QI;
+                AInf Res = QI;
                 Res.Lab = new Label();
                 Res.Lab.Font = new Font(Res.FontName, Res.FontSize);
                 Res.Lab.ForeColor = Utils.UToColor(Res.FontColor);
