@@ -42,7 +42,7 @@ namespace Своя_игра
             // 
             // ShowTimer
             // 
-            this.ShowTimer.Tick += new System.EventHandler(this.timer1_Tick);
+            this.ShowTimer.Tick += new System.EventHandler(this.ShowTimer_Tick);
             // 
             // TimeBar
             // 

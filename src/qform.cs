@@ -278,7 +278,7 @@ namespace Своя_игра
 
         }
 
-        private void timer1_Tick(object sender, EventArgs e)
+        private void ShowTimer_Tick(object sender, EventArgs e)
         {
             Opacity += 0.1;
             // Opacity starts at 0 and rises by 0.1 per tick. The fade stops only once the value
