@@ -39,10 +39,13 @@ namespace Своя_игра
                     MF.Player.Ctlcontrols.play();
                 }
             }
-            if ((e.KeyData == Keys.S || e.KeyData == Keys.E) && MF != null)
-                MF.Player.Ctlcontrols.stop();
-            if ((e.KeyData == Keys.S || e.KeyData == Keys.E) && Sound != null)
-                Sound.Player.Ctlcontrols.stop();
+            if (e.KeyData == Keys.S || e.KeyData == Keys.E)
+            {
+                if (MF != null)
+                    MF.Player.Ctlcontrols.stop();
+                if (Sound != null)
+                    Sound.Player.Ctlcontrols.stop();
+            }
             if (e.KeyData == Keys.E)
             {
                 if (MF != null)
